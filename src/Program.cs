@@ -13,7 +13,7 @@ namespace SirTracking
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Visor());
+            Application.Run(new Splash());
         }
     }
 }

@@ -62,7 +62,7 @@ namespace SirTracking
             FrmIngreso frmIngreso = new FrmIngreso();
             frmIngreso.ShowDialog();
             
-            if (!_usuarioValidado)
+            if (!Visor._usuarioValidado)
             {
                 this.Close();
                 return;
