@@ -8,6 +8,7 @@ namespace SirTracking.Tests
     public class InicioTests
     {
         // Corre Main; en el ingreso escribe el usuario de prueba y pulsa el botón dado; cierra Visor.
+        // Devuelve las ventanas que se abrieron, sin Splash.
         private static string[] Arrancar(string boton)
         {
             Visor._usuarioValidado = false;
@@ -28,6 +29,7 @@ namespace SirTracking.Tests
                             ventana.Close();
                         }
                     })
+                    .Where(ventana => !(ventana is Splash))
                     .Select(ventana => ventana.GetType().Name)
                     .ToArray();
             }
@@ -36,13 +38,13 @@ namespace SirTracking.Tests
         [Fact]
         public void IngresoCorrectoLlevaAlVisor()
         {
-            Assert.Equal(new[] { "FrmIngreso", "Visor" }, Arrancar("cmdAceptar").Where(nombre => nombre != "Splash"));
+            Assert.Equal(new[] { "FrmIngreso", "Visor" }, Arrancar("cmdAceptar"));
         }
 
         [Fact]
         public void CancelarTerminaSinVisor()
         {
-            Assert.Equal(new[] { "FrmIngreso" }, Arrancar("cmdCancelar").Where(nombre => nombre != "Splash"));
+            Assert.Equal(new[] { "FrmIngreso" }, Arrancar("cmdCancelar"));
         }
 
         [Fact]
